@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using Expression.Blend.SampleData.ProductsSampleDataSource;
+using Xunit;
+
+namespace SilverlightApplication1.Tests
+{
+    public class ProductsTests
+    {
+        [Fact]
+        public void EachSetterNamesItsOwnPropertyOnceAndOnlyOnChange()
+        {
+            var product = new Products();
+            var raised = new List<string>();
+            product.PropertyChanged += (sender, e) => raised.Add(e.PropertyName);
+
+            var properties = typeof(Products).GetProperties();
+            Assert.Equal(10, properties.Length);
+            foreach (var property in properties)
+            {
+                object value = property.PropertyType == typeof(string) ? (object)"new" : 1.0;
+                property.SetValue(product, value);
+                Assert.Equal(new[] { property.Name }, raised);
+                property.SetValue(product, value);
+                Assert.Equal(new[] { property.Name }, raised);
+                raised.Clear();
+            }
+        }
+    }
+}
