@@ -1,4 +1,7 @@
+using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
+using System.Resources;
 using Expression.Blend.SampleData.ProductsSampleDataSource;
 using Xunit;
 
@@ -23,6 +26,17 @@ namespace SilverlightApplication1.Tests
                 property.SetValue(product, value);
                 Assert.Equal(new[] { property.Name }, raised);
                 raised.Clear();
+            }
+        }
+
+        [Fact]
+        public void SampleDataIsBuiltWhereDatarootLoadsIt()
+        {
+            var assembly = typeof(dataroot).Assembly;
+            using (var reader = new ResourceReader(assembly.GetManifestResourceStream("SilverlightApplication1.g.resources")))
+            {
+                var names = reader.Cast<DictionaryEntry>().Select(entry => (string)entry.Key);
+                Assert.Contains("sampledata/productssampledatasource/productssampledatasource.baml", names);
             }
         }
     }
