@@ -3,8 +3,10 @@ using System; using System.Collections.Generic; using System.Linq; using System.
             Uri resourceUri = new Uri("/SilverlightApplication1;component/SampleData/ProductsSampleDataSource/ProductsSampleDataSource.xaml", UriKind.Relative);
             // LoadComponent only runs when the sample XAML resource is found. Otherwise, or if
             // loading throws, the instance keeps its defaults and an empty collection.
-            if (System.Windows.Application.GetResourceStream(resourceUri) != null)
+            System.Windows.Resources.StreamResourceInfo resource = System.Windows.Application.GetResourceStream(resourceUri);
+            if (resource != null)
             {
+                resource.Stream.Dispose();
                 System.Windows.Application.LoadComponent(this, resourceUri);
             }
         }
